@@ -79,6 +79,7 @@ namespace T58TConnectorForm
             this.axFKRealSvr1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axFKRealSvr1.OcxState")));
             this.axFKRealSvr1.Size = new System.Drawing.Size(32, 32);
             this.axFKRealSvr1.TabIndex = 1;
+            this.axFKRealSvr1.OnReceiveGLogData += new AxFKREALSVRLib._DFKRealSvrEvents_OnReceiveGLogDataEventHandler(this.serverConnector_OnReceiveGLogData);
             // 
             // FKT58TConnectorForm
             // 
