@@ -7,6 +7,7 @@ namespace Example
 {
     class Program
     {
+        [STAThread]
         static void Main()
         {
             FKT58TConnector connector = new FKT58TConnector();
