@@ -45,8 +45,6 @@ namespace T58TConnectorForm
         }
 
         private System.ComponentModel.IContainer components;
-        private AxFKREALSVRLib.AxFKRealSvr serverConnector;
-        private AxFKATTENDOCXLib.AxFKAttendOcx fkConnector;
         private AxFKATTENDOCXLib.AxFKAttendOcx axFKAttendOcx1;
         private AxFKREALSVRLib.AxFKRealSvr axFKRealSvr1;
         /// <summary>
